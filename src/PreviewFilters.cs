@@ -20,11 +20,11 @@ namespace App.Filters
             {
             }
 
-            public override bool Invoke(string x)
+            public override bool Invoke(string name)
             {
                 // Case-sensitive ordinal substring match, so "Preview" or "PREVIEW" is rejected. A
-                // null x throws NullReferenceException.
-                return x.Contains("preview");
+                // null name throws NullReferenceException.
+                return name.Contains("preview");
             }
         }
 
@@ -38,7 +38,7 @@ namespace App.Filters
             {
             }
 
-            public override bool Invoke(string _arg1)
+            public override bool Invoke(string name)
             {
                 // The argument is ignored, so null and empty strings are accepted too.
                 return true;
